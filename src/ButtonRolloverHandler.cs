@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class ButtonRolloverHandler : MonoBehaviour
+{
+    public Color OutColor;
+}

@@ -1,0 +1,7 @@
+using TMPro;
+using UnityEngine;
+
+public class GenericPopup : MonoBehaviour
+{
+    public TextMeshPro TextAreaTMP;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class PoolableBehavior : MonoBehaviour
+{
+    public virtual void Reset() { }
+}
