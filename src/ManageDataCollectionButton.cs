@@ -1,4 +1,3 @@
-using System;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Analytics;
@@ -11,7 +10,7 @@ public class ManageDataCollectionButton : MonoBehaviour
     {
         // The privacy page address arrives asynchronously; success opens it in the browser,
         // failure passes the error text to ShowPopup.
-        DataPrivacy.FetchPrivacyUrl(new Action<string>(Application.OpenURL), new Action<string>(ShowPopup));
+        DataPrivacy.FetchPrivacyUrl(Application.OpenURL, ShowPopup);
     }
 
     private void ShowPopup(string error)
